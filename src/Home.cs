@@ -1,0 +1,27 @@
+using UnityEngine;
+using UnityEngine.Advertisements;
+
+public class Home : MonoBehaviour {
+	public GameObject HomeScreen;
+	public GameObject Help;
+
+	void Start () {
+		RequestBanner ();
+	}
+
+	void Update(){
+		// Escape also reports the Android back key, so back quits.
+		if (Input.GetKeyDown (KeyCode.Escape)) {
+			Application.Quit ();
+		}
+	}
+
+	private void RequestBanner(){
+		string adunitid = ("YOUR_BANNER_AD_UNIT_ID");
+		// Only a local holds the banner; nothing later hides it.
+		GoogleMobileAds.Api.BannerView banner = new GoogleMobileAds.Api.BannerView(adunitid, GoogleMobileAds.Api.AdSize.Banner, GoogleMobileAds.Api.AdPosition.Bottom);
+		GoogleMobileAds.Api.AdRequest request = new GoogleMobileAds.Api.AdRequest.Builder().Build();
+		banner.LoadAd (request);
+
+	}
+}
