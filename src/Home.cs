@@ -4,6 +4,7 @@ using UnityEngine.Advertisements;
 public class Home : MonoBehaviour {
 	public GameObject HomeScreen;
 	public GameObject Help;
+	private GoogleMobileAds.Api.BannerView banner;
 
 	void Start () {
 		RequestBanner ();
@@ -18,10 +19,13 @@ public class Home : MonoBehaviour {
 
 	private void RequestBanner(){
 		string adunitid = ("YOUR_BANNER_AD_UNIT_ID");
-		// Only a local holds the banner; nothing later hides it.
-		GoogleMobileAds.Api.BannerView banner = new GoogleMobileAds.Api.BannerView(adunitid, GoogleMobileAds.Api.AdSize.Banner, GoogleMobileAds.Api.AdPosition.Bottom);
+		banner = new GoogleMobileAds.Api.BannerView(adunitid, GoogleMobileAds.Api.AdSize.Banner, GoogleMobileAds.Api.AdPosition.Bottom);
 		GoogleMobileAds.Api.AdRequest request = new GoogleMobileAds.Api.AdRequest.Builder().Build();
 		banner.LoadAd (request);
 
+	}
+
+	void OnDestroy () {
+		banner.Destroy ();
 	}
 }

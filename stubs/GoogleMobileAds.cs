@@ -11,6 +11,7 @@ namespace GoogleMobileAds.Api {
 	}
 	public class BannerView (string adUnitId, AdSize size, AdPosition position) {
 		public void LoadAd (AdRequest request) { Console.WriteLine ($"{size} {adUnitId} at {position}"); }
+		public void Destroy () {}
 	}
 	public class InterstitialAd (string adUnitId) {
 		bool loaded;
