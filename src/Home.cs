@@ -18,7 +18,7 @@ public class Home : MonoBehaviour {
 	}
 
 	private void RequestBanner(){
-		string adunitid = ("YOUR_BANNER_AD_UNIT_ID");
+		string adunitid = "YOUR_BANNER_AD_UNIT_ID";
 		banner = new GoogleMobileAds.Api.BannerView(adunitid, GoogleMobileAds.Api.AdSize.Banner, GoogleMobileAds.Api.AdPosition.Bottom);
 		GoogleMobileAds.Api.AdRequest request = new GoogleMobileAds.Api.AdRequest.Builder().Build();
 		banner.LoadAd (request);
